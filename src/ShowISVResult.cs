@@ -97,19 +97,19 @@ namespace ISV_Catalogue
         {
             // Each file name is the country name, resolved against the current working directory.
             // The list order fills the side column top to bottom: lblCountry1, then 3 to 8.
-            lblCountry1.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[0] + ".jpg");
+            lblCountry1.Image = Image.FromFile("Include/ResultPage/" + strCountry[0] + ".jpg");
 
-            lblCountry3.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[1] + ".jpg");
+            lblCountry3.Image = Image.FromFile("Include/ResultPage/" + strCountry[1] + ".jpg");
 
-            lblCountry4.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[2] + ".jpg");
+            lblCountry4.Image = Image.FromFile("Include/ResultPage/" + strCountry[2] + ".jpg");
 
-            lblCountry5.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[3] + ".jpg");
+            lblCountry5.Image = Image.FromFile("Include/ResultPage/" + strCountry[3] + ".jpg");
 
-            lblCountry6.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[4] + ".jpg");
+            lblCountry6.Image = Image.FromFile("Include/ResultPage/" + strCountry[4] + ".jpg");
 
-            lblCountry7.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[5] + ".jpg");
+            lblCountry7.Image = Image.FromFile("Include/ResultPage/" + strCountry[5] + ".jpg");
 
-            lblCountry8.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[6] + ".jpg");
+            lblCountry8.Image = Image.FromFile("Include/ResultPage/" + strCountry[6] + ".jpg");
 
             lblCountry1.Text = strCountry[0].ToString();
 
@@ -117,11 +117,11 @@ namespace ISV_Catalogue
 
 
             // The result count label and picResult both show the first country's image.
-            lblResultCount.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[0] + ".jpg");
+            lblResultCount.Image = Image.FromFile("Include/ResultPage/" + strCountry[0] + ".jpg");
 
 
 
-            picResult.Image = Image.FromFile("Include\\ResultPage\\" + strCountry[0] + ".jpg");
+            picResult.Image = Image.FromFile("Include/ResultPage/" + strCountry[0] + ".jpg");
 
         }
 
@@ -333,21 +333,20 @@ namespace ISV_Catalogue
         private void lblISVName_Click(object sender, EventArgs e)
         {
 
-            // The ID is read back from the hidden lblISVID label of the clicked item. It must fit
-            // in the Int16 range, or the conversion throws.
-            LoadPrintISVForm(Convert.ToInt16(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
+            // The ID is read back from the hidden lblISVID label of the clicked item.
+            LoadPrintISVForm(Convert.ToInt32(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
         }
 
         private void lblMiddleName_Click(object sender, EventArgs e)
         {
 
-            LoadPrintISVForm(Convert.ToInt16(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
+            LoadPrintISVForm(Convert.ToInt32(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
         }
 
         private void lblOneLiner_Click(object sender, EventArgs e)
         {
 
-            LoadPrintISVForm(Convert.ToInt16(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
+            LoadPrintISVForm(Convert.ToInt32(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
         }
 
 
@@ -363,6 +362,7 @@ namespace ISV_Catalogue
 
             this.Hide();
             PrintISV oPrintISV = new PrintISV();
+            oPrintISV.LoadForm(this, selISVID);
 
         }
 
@@ -388,7 +388,7 @@ namespace ISV_Catalogue
 
         private void rptShowISVResult_ItemTemplate_MouseHover(object sender, EventArgs e)
         {
-            
+            ShowHover(sender);
         }
 
         private void rptShowISVResult_ItemTemplate_MouseLeave(object sender, EventArgs e)
@@ -476,7 +476,7 @@ namespace ISV_Catalogue
         private void rptShowISVResult_ItemTemplate_Click(object sender, EventArgs e)
         {
 
-            LoadPrintISVForm(Convert.ToInt16(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
+            LoadPrintISVForm(Convert.ToInt32(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
         }
 
         private void picNext_Click(object sender, EventArgs e)
@@ -543,11 +543,12 @@ namespace ISV_Catalogue
 
         private void lblCountry2_Click(object sender, EventArgs e)
         {
-            LoadPrintISVForm(Convert.ToInt16(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
+            LoadPrintISVForm(Convert.ToInt32(rptShowISVResult.CurrentItem.Controls["lblISVID"].Text));
         }
 
         private void lblLink_Click(object sender, EventArgs e)
         {
+            System.Diagnostics.Process.Start("http://" + lblLink.Text);
         }
 
        
