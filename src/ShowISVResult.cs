@@ -548,7 +548,15 @@ namespace ISV_Catalogue
 
         private void lblLink_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://" + lblLink.Text);
+            // Mono's shell execute finds no browser for an address, so xdg-open is asked by name.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", "http://" + lblLink.Text);
+            }
+            else
+            {
+                System.Diagnostics.Process.Start("http://" + lblLink.Text);
+            }
         }
 
        
