@@ -11,6 +11,8 @@ namespace ISV_Catalogue
     /// </summary>
     public partial class ISVCatalogue : Form
     {
+        ISVDataLayer isvChoices = new ISVDataLayer();
+
         public ISVCatalogue()
         {
             InitializeComponent();
@@ -20,7 +22,7 @@ namespace ISV_Catalogue
         {
             cmbCountry.Items.AddRange(new object[] { "All", "Thailand", "Malaysia", "Vietnam", "Philippines", "Singapore", "Indonesia", "Asean" });
             string dbLocation = Application.StartupPath + "\\" + System.Configuration.ConfigurationManager.AppSettings["OfflineDatabase"];
-            OleDbConnection db = new ISVDataLayer().connectDb(dbLocation);
+            OleDbConnection db = isvChoices.connectDb(dbLocation);
             FillChoices(cmbIndustry, "SELECT DISTINCT Industry FROM tblISVDetails ORDER BY Industry;", db);
             FillChoices(cmbISVType, "SELECT DISTINCT ISVType FROM tblISVDetails ORDER BY ISVType;", db);
             db.Close();
@@ -33,7 +35,7 @@ namespace ISV_Catalogue
         private void FillChoices(ComboBox choice, string sql, OleDbConnection db)
         {
             DataSet ds = new DataSet();
-            new ISVDataLayer().GetDataSet(sql, db).Fill(ds);
+            isvChoices.GetDataSet(sql, db).Fill(ds);
             choice.Items.Add("All");
             foreach (DataRow row in ds.Tables[0].Rows)
             {

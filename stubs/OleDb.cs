@@ -8,7 +8,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         internal SqliteConnection Inner;
         string path;
@@ -42,11 +42,6 @@ namespace System.Data.OleDb
         public void Close()
         {
             if (Inner != null) Inner.Close();
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 
