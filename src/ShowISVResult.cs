@@ -284,7 +284,7 @@ namespace ISV_Catalogue
 
             DataRow dr;
 
-            int col2Count = pageSize;
+            int pageRowCount = pageSize;
             int i = 0;
 
             // This is the zero-based index of the first row of the current page. Page 2 starts at
@@ -293,13 +293,13 @@ namespace ISV_Catalogue
 
 
             // The last page may hold fewer rows. For example, with 30 rows on page 3, i starts at
-            // 28 and col2Count becomes 30 - 28 = 2.
+            // 28 and pageRowCount becomes 30 - 28 = 2.
             if (oDsISVList.Tables[0].Rows.Count < pageSize * currentPageIndex)
             {
-                col2Count = oDsISVList.Tables[0].Rows.Count - (pageSize * (currentPageIndex - 1));
+                pageRowCount = oDsISVList.Tables[0].Rows.Count - (pageSize * (currentPageIndex - 1));
             }
 
-            for (int infi = 0; infi < col2Count; i++, infi++)
+            for (int rowsAdded = 0; rowsAdded < pageRowCount; i++, rowsAdded++)
             {
                 row = dt.NewRow();
                 dr = oDsISVList.Tables[0].Rows[i];
@@ -369,10 +369,10 @@ namespace ISV_Catalogue
         private void picHome_Click(object sender, EventArgs e)
         {
             this.Hide();
-            string[] str = Environment.GetCommandLineArgs();
+            string[] args = Environment.GetCommandLineArgs();
             // Element 0 of the command line arguments is the program path, so "/admin" must be the
             // first real argument.
-            if (str.Length > 1 && str[1] == "/admin")
+            if (args.Length > 1 && args[1] == "/admin")
             {
 
                 LoginISV frmLoginISV = new LoginISV();
@@ -403,38 +403,38 @@ namespace ISV_Catalogue
         /// </summary>
         private void ShowHover(object sender)
         {
-            DataRepeaterItem item2 = (DataRepeaterItem)sender;
+            DataRepeaterItem item = (DataRepeaterItem)sender;
 
-            if ((LastItem != null) && (LastItem != item2))
+            if ((LastItem != null) && (LastItem != item))
             {
                 LastItem.BackColor = Color.FromArgb(193, 193, 193);
-                Label lblCountry = (Label)LastItem.Controls["lblMiddleName"];
-                lblCountry.Font = new Font(lblCountry.Font.FontFamily, 9.75F, FontStyle.Bold);
+                Label lblLastMiddleName = (Label)LastItem.Controls["lblMiddleName"];
+                lblLastMiddleName.Font = new Font(lblLastMiddleName.Font.FontFamily, 9.75F, FontStyle.Bold);
                 
-                lblCountry.ForeColor = Color.Black;
+                lblLastMiddleName.ForeColor = Color.Black;
 
-                Label lblISVName = (Label)LastItem.Controls["lblISVName"];
-                lblISVName.Font = new Font(lblISVName.Font.FontFamily, 9.75F, FontStyle.Regular);
-                lblISVName.ForeColor = Color.Black;
+                Label lblLastISVName = (Label)LastItem.Controls["lblISVName"];
+                lblLastISVName.Font = new Font(lblLastISVName.Font.FontFamily, 9.75F, FontStyle.Regular);
+                lblLastISVName.ForeColor = Color.Black;
 
 
             }
 
-            item2.BackColor = Color.FromArgb(77, 72, 73); ;
-            Label lblMiddleName = (Label)item2.Controls["lblMiddleName"];
+            item.BackColor = Color.FromArgb(77, 72, 73); ;
+            Label lblMiddleName = (Label)item.Controls["lblMiddleName"];
 
 
             lblMiddleName.Font = new Font(lblMiddleName.Font.FontFamily, 12F, FontStyle.Bold);
             lblMiddleName.ForeColor = Color.White;
 
 
-            Label lblISVName2 = (Label)item2.Controls["lblISVName"];
+            Label lblISVName2 = (Label)item.Controls["lblISVName"];
 
             lblISVName2.Font = new Font(lblISVName2.Font.FontFamily, 12F, FontStyle.Regular);
 
             lblISVName2.ForeColor = Color.White;
 
-            LastItem = item2;
+            LastItem = item;
 
         }
 
@@ -526,8 +526,8 @@ namespace ISV_Catalogue
         private void pictHome_Click(object sender, EventArgs e)
         {
             this.Hide();
-            string[] str = Environment.GetCommandLineArgs();
-            if (str.Length > 1 && str[1] == "/admin")
+            string[] args = Environment.GetCommandLineArgs();
+            if (args.Length > 1 && args[1] == "/admin")
             {
 
                 LoginISV frmLoginISV = new LoginISV();
