@@ -49,8 +49,6 @@ namespace ISV_Catalogue
             this.WindowState = state;
 
 
-            string FolderLocation = Application.StartupPath + System.Configuration.ConfigurationManager.AppSettings["BgSwf"].ToString();
-
             currentPageIndex = 1;
             pageCount = 1;
             pageSize = 14;
@@ -61,14 +59,14 @@ namespace ISV_Catalogue
             {
                 // The chosen country is moved to the front. The list must still hold seven names,
                 // since SetCountryImages reads indexes 0 to 6.
-                alCountry.RemoveAt((alCountry).IndexOf(CntryName));
+                alCountry.RemoveAt(alCountry.IndexOf(CntryName));
                 alCountry.Insert(0, CntryName);
                 SetCountryImages(alCountry);
             }
             else
             {
                 // A name outside the list, such as "All", puts Asean first.
-                alCountry.RemoveAt((alCountry).IndexOf("Asean"));
+                alCountry.RemoveAt(alCountry.IndexOf("Asean"));
                 alCountry.Insert(0, "Asean");
                 SetCountryImages(alCountry);
             }
@@ -135,7 +133,7 @@ namespace ISV_Catalogue
             // its designer text.
             if (System.Configuration.ConfigurationManager.AppSettings["OfflineDatabase"] != null)
             {
-                string dbLocation = System.Windows.Forms.Application.StartupPath + "\\" + System.Configuration.ConfigurationManager.AppSettings["OfflineDatabase"].ToString();
+                string dbLocation = System.Windows.Forms.Application.StartupPath + "\\" + System.Configuration.ConfigurationManager.AppSettings["OfflineDatabase"];
                 if (!string.IsNullOrEmpty(dbLocation))
                 {
 
@@ -285,11 +283,10 @@ namespace ISV_Catalogue
             DataRow dr;
 
             int pageRowCount = pageSize;
-            int i = 0;
 
             // This is the zero-based index of the first row of the current page. Page 2 starts at
             // 14.
-            i = (pageSize * (currentPageIndex - 1));
+            int i = pageSize * (currentPageIndex - 1);
 
 
             // The last page may hold fewer rows. For example, with 30 rows on page 3, i starts at
@@ -352,14 +349,6 @@ namespace ISV_Catalogue
 
         private void LoadPrintISVForm(int selISVID)
         {
-            int fi = rptShowISVResult.CurrentItemIndex;
-
-
-            if (currentPageIndex > 1)
-            {
-                fi = rptShowISVResult.CurrentItemIndex;
-            }
-
             this.Hide();
             PrintISV oPrintISV = new PrintISV();
             oPrintISV.LoadForm(this, selISVID);
@@ -420,7 +409,7 @@ namespace ISV_Catalogue
 
             }
 
-            item.BackColor = Color.FromArgb(77, 72, 73); ;
+            item.BackColor = Color.FromArgb(77, 72, 73);
             Label lblMiddleName = (Label)item.Controls["lblMiddleName"];
 
 

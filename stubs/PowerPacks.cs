@@ -104,7 +104,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         public DataRepeaterItem ItemTemplate { get; private set; }
         public string DataMember { get; set; }
         public DataRepeaterItem CurrentItem { get; private set; }
-        public int CurrentItemIndex { get; private set; }
 
         /// <summary>
         /// Setting it rebuilds the items from the rows of the DataTable; null empties it.
@@ -116,7 +115,6 @@ namespace Microsoft.VisualBasic.PowerPacks
             {
                 dataSource = value;
                 CurrentItem = null;
-                CurrentItemIndex = -1;
                 Controls.Clear();
                 DataTable table = value as DataTable;
                 if (table == null) return;
@@ -133,7 +131,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         internal void MakeCurrent(DataRepeaterItem item)
         {
             CurrentItem = item;
-            CurrentItemIndex = Controls.IndexOf(item);
         }
     }
 }
